@@ -1,0 +1,125 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace DentiOne
+{
+	public partial class MainPage : ContentPage
+	{
+		public MainPage()
+		{
+			InitializeComponent();
+
+			imgUser.Source = ImageSource.FromResource("DentiOne.logo.png", CRM_Variables.MainAssembly);
+			imageBack.Source = ImageSource.FromResource("DentiOne.img_top.png", CRM_Variables.MainAssembly);
+			lblHour.Text = CRM_Functions.GetLangString("Работен график");
+			imgHour.Source = ImageSource.FromResource("DentiOne.calendar.png", CRM_Variables.MainAssembly);
+			lblRojden.Text = CRM_Functions.GetLangString("Рожденици");
+			imgRojden.Source = ImageSource.FromResource("DentiOne.patientbirdday.png", CRM_Variables.MainAssembly);
+			lblPatient.Text = CRM_Functions.GetLangString("Пациенти");
+			imgPatient.Source = ImageSource.FromResource("DentiOne.patient.png", CRM_Variables.MainAssembly);
+			lblSettings.Text = CRM_Functions.GetLangString("Настройки и Акаунти");
+			imgSettings.Source = ImageSource.FromResource("DentiOne.settingsicon.png", CRM_Variables.MainAssembly);
+
+			lblHello.Text = CRM_Functions.GetLangString("Здравейте,");
+			txtUser.Text = CRM_Variables.UserDisplayName;
+			var tapGestureRecognizer1 = new TapGestureRecognizer();
+			tapGestureRecognizer1.Tapped += (s, e) =>
+			{
+				gridHourClick1(s, e);
+			};
+			gridHour.GestureRecognizers.Add(tapGestureRecognizer1);
+			var tapGestureRecognizer2= new TapGestureRecognizer();
+			tapGestureRecognizer2.Tapped += (s, e) =>
+			{
+				gridRojdenClick1(s, e);
+			};
+			gridRojden.GestureRecognizers.Add(tapGestureRecognizer2);
+			var tapGestureRecognizer3 = new TapGestureRecognizer();
+			tapGestureRecognizer3.Tapped += (s, e) =>
+			{
+				gridPatientClick1(s, e);
+			};
+			gridPatient.GestureRecognizers.Add(tapGestureRecognizer3);
+			var tapGestureRecognizer4 = new TapGestureRecognizer();
+			tapGestureRecognizer4.Tapped += (s, e) =>
+			{
+				gridSettingsClick1(s, e);
+			};
+			gridSettings.GestureRecognizers.Add(tapGestureRecognizer4);
+			OnLoadData();
+		}
+		private void gridHourClick1(object sender, EventArgs e)
+		{
+			this.Navigation.PushAsync(new formCalendar());
+		}
+		private void gridRojdenClick1(object sender, EventArgs e)
+		{
+			this.Navigation.PushAsync(new formRojdenizi());
+		}
+		private void gridPatientClick1(object sender, EventArgs e)
+		{
+			this.Navigation.PushAsync(new formPatients());
+		}
+		private void gridSettingsClick1(object sender, EventArgs e)
+		{
+			this.Navigation.PushAsync(new formSettings());
+		}
+
+
+		/// <summary>
+		/// Called from the constructor without awaiting, so the constructor returns at the first
+		/// await below and the page finishes building before any loading starts.
+		/// </summary>
+		private async void OnLoadData()
+		{
+			await Task.Delay(CRM_Variables.SleepTimeBig);
+			// Awaited so the busy overlay is on rootStack before LoadData runs; Stop is reached
+			// only after LoadData returns, so an exception in LoadData skips it.
+			await BusyPage.Start(rootStack, "Loading...");
+			LoadData();
+			BusyPage.Stop(rootStack);
+		}
+
+		private void LoadData()
+		{
+			// Waits on the birthday call for today's date before the label is set, so the count is
+			// final when it is shown.
+			var taskloadRojdennizi = Task.Factory.StartNew(() => Task.Factory.FromAsync(
+													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS_ROJDENNIZI,
+													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS_ROJDENNIZI,
+													   CRM_Variables.E_MAIL,
+													   CRM_Variables.PASS,
+													   DateTime.Now,
+													   null).Result);
+
+			// The count is appended after the translated text, e.g. 4 birthdays gives "Рожденици
+			// (4)" in the chosen language.
+			lblRojden.Text = CRM_Functions.GetLangString("Рожденици") + " (" + taskloadRojdennizi.Result.Count.ToString() + ")";
+			// Both date bounds are DateTime.Now, so the request covers only the current day.
+			var taskHoursToday = Task.Factory.StartNew(() => Task<ObservableCollection<CalvaVio.DentiOneHours>>.Factory.FromAsync(
+													   (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_HOURS_BY_DATES(
+														   CRM_Variables.E_MAIL,
+														   CRM_Variables.PASS,
+														   DateTime.Now,
+														   DateTime.Now,
+														   callback,
+														   state),
+													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_HOURS_BY_DATES,
+													   null).Result);
+			int cnt = taskHoursToday.Result.Count;
+			// Default text for zero visits; it stays unless the count below is positive.
+			lblPozdrav.Text = CRM_Functions.GetLangString("За днес нямате записани посещения");
+			if (taskHoursToday.Result.Count > 0)
+			{
+                // The count is put into the lookup key itself, so the key differs per count (3
+                // looks up "За днес имате записани 3 посещения").
+                lblPozdrav.Text = CRM_Functions.GetLangString("За днес имате записани " + cnt.ToString() + " посещения");
+            }
+
+		}
+
+	}
+}
