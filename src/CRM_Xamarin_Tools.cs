@@ -4,8 +4,6 @@ using System.Resources;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms;
 using System.Threading.Tasks;
-using Syncfusion.ListView;
-using Syncfusion.Data;
 using System.Net.Http;
 using System.ServiceModel.Channels;
 using System.Runtime.Serialization.Json;

@@ -1,5 +1,5 @@
 using DentiOne.CalvaVio;
-using Models;
+using static DentiOne.Models;
 using Plugin.Settings;
 using Syncfusion.SfSchedule.XForms;
 using System;

@@ -47,8 +47,8 @@ namespace DentiOne
       var returnData = Task.Factory.StartNew(() =>
       {
         return Task<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>.Factory.FromAsync(
-            (callback, state) => { return CRM_Variables.NETService.InnerChannel.BeginDENTIONE_PATIENTS(CRM_Variables.E_MAIL, CRM_Variables.PASS, findPo, findText, callback, state); }
-            , CRM_Variables.NETService.InnerChannel.EndDENTIONE_PATIENTS, null).Result;
+            (callback, state) => { return ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS(CRM_Variables.E_MAIL, CRM_Variables.PASS, findPo, findText, callback, state); }
+            , ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS, null).Result;
       }).Result;
       var DataSource = new System.Collections.ObjectModel.ObservableCollection<Models.CommonData>();
       for (int i = 0; i < returnData.Count; i++)

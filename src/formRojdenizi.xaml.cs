@@ -1,6 +1,6 @@
 using ImageCircle.Forms.Plugin.Abstractions;
 using Syncfusion.SfSchedule.XForms;
-using Models;
+using static DentiOne.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System;

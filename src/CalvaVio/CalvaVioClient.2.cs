@@ -1,8 +1,6 @@
 namespace DentiOne.CalvaVio {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CalvaVioClient : System.ServiceModel.ClientBase<DentiOne.CalvaVio.ICalvaVio>, DentiOne.CalvaVio.ICalvaVio {
         
         private object[] OnEndBACKUP_CHECK_IS_ACTIVE(System.IAsyncResult result) {

@@ -1,6 +1,4 @@
 namespace DentiOne.CalvaVio {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class CalvaVioClient : System.ServiceModel.ClientBase<ICalvaVio>, ICalvaVio {
         public void DENTIONE_SYNC_OBEKTIAsync(string xmlData, string E_MAIL, string PASS, string boolforClinic, object userState) {
             if ((this.onBeginDENTIONE_SYNC_OBEKTIDelegate == null)) {

@@ -13,7 +13,7 @@ namespace DentiOne.CalvaVio {
         /// must be given the IAsyncResult that Begin returned. Every operation name in a Begin call
         /// must be repeated in its End call.
         /// </summary>
-        private class CalvaVioClientChannel : System.ServiceModel.ClientBase<DentiOne.CalvaVio.ICalvaVio>.ChannelBase<DentiOne.CalvaVio.ICalvaVio>, DentiOne.CalvaVio.ICalvaVio {
+        private partial class CalvaVioClientChannel : System.ServiceModel.ClientBase<DentiOne.CalvaVio.ICalvaVio>.ChannelBase<DentiOne.CalvaVio.ICalvaVio>, DentiOne.CalvaVio.ICalvaVio {
             
             /// <summary>
             /// boolforClinic is a string, not a bool, so the caller chooses the text form that the

@@ -214,26 +214,6 @@ namespace DentiOne.CalvaVio {
 
 
 namespace DentiOne.CalvaVio {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="CalvaVio.ICalvaVio")]
-    public interface ICalvaVio {
-        
-        // CODEGEN: Generating message contract since the operation GetIsConnectOk is neither RPC nor document wrapped.
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICalvaVio/GetIsConnectOk", ReplyAction="http://tempuri.org/ICalvaVio/GetIsConnectOkResponse")]
-        System.IAsyncResult BeginGetIsConnectOk(int programVersion, System.AsyncCallback callback, object asyncState);
-        
-        string EndGetIsConnectOk(System.IAsyncResult result);
-        
-        // CODEGEN: Generating message contract since the operation GetServiceVersion is neither RPC nor document wrapped.
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/ICalvaVio/GetServiceVersion", ReplyAction="http://tempuri.org/ICalvaVio/GetServiceVersionResponse")]
-        System.IAsyncResult BeginGetServiceVersion(System.AsyncCallback callback, object asyncState);
-        
-        int EndGetServiceVersion(System.IAsyncResult result);
-    }
-}
-
-
-namespace DentiOne.CalvaVio {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CalvaVioClient : System.ServiceModel.ClientBase<DentiOne.CalvaVio.ICalvaVio>, DentiOne.CalvaVio.ICalvaVio {

@@ -1,0 +1,43 @@
+using System.Collections;
+using Xamarin.Forms;
+
+namespace DentiOne
+{
+    /// <summary>
+    ///  Picker, който показва свойството DisplayMemberPath на всеки елемент и избира по
+    ///  свойството SelectedValuePath
+    /// </summary>
+    public class BindablePicker : Picker
+    {
+        public string SelectedValuePath { get; set; }
+
+        public string DisplayMemberPath
+        {
+            get { return ItemDisplayBinding is Binding binding ? binding.Path : null; }
+            set { ItemDisplayBinding = new Binding(value); }
+        }
+
+        public object SelectedValue
+        {
+            get { return SelectedItem == null ? null : GetValue(SelectedItem); }
+            set
+            {
+                int index = 0;
+                foreach (object item in ItemsSource ?? new object[0])
+                {
+                    if (Equals(GetValue(item), value))
+                    {
+                        SelectedIndex = index;
+                        return;
+                    }
+                    index++;
+                }
+            }
+        }
+
+        object GetValue(object item)
+        {
+            return item.GetType().GetProperty(SelectedValuePath).GetValue(item);
+        }
+    }
+}
