@@ -76,6 +76,14 @@ namespace Phone
 
         public T Run<T>(Func<T> func)
         {
+            T result = Invoke(func);
+            WaitQuiet();
+            return result;
+        }
+
+        /// <summary>Runs the function on the UI thread and returns its result at once.</summary>
+        public T Invoke<T>(Func<T> func)
+        {
             T result = default(T);
             Exception error = null;
             using (var done = new ManualResetEventSlim())
@@ -97,7 +105,6 @@ namespace Phone
                 }, null);
                 done.Wait();
             }
-            WaitQuiet();
             if (error != null)
             {
                 throw new InvalidOperationException("UI work failed: " + error.Message, error);

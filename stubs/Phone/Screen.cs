@@ -32,7 +32,7 @@ namespace Phone
                 }
                 shown = page;
             }
-            return Run(() => Describe(CurrentPage()));
+            return Invoke(() => Describe(CurrentPage()));
         }
 
         /// <summary>The page on the screen: the top modal page, else the shown page of the main page.</summary>
