@@ -19,13 +19,13 @@ namespace DentiOne
 
         public object SelectedValue
         {
-            get { return SelectedItem == null ? null : GetValue(SelectedItem); }
+            get { return SelectedItem == null ? null : ValueOf(SelectedItem); }
             set
             {
                 int index = 0;
                 foreach (object item in ItemsSource ?? new object[0])
                 {
-                    if (Equals(GetValue(item), value))
+                    if (Equals(ValueOf(item), value))
                     {
                         SelectedIndex = index;
                         return;
@@ -35,7 +35,7 @@ namespace DentiOne
             }
         }
 
-        object GetValue(object item)
+        object ValueOf(object item)
         {
             return item.GetType().GetProperty(SelectedValuePath).GetValue(item);
         }
