@@ -130,6 +130,8 @@ namespace Phone
                     return "not on the screen: " + arg;
                 case "row":
                     return Row(page, arg);
+                case "swipe":
+                    return Swipe(page, words);
                 case "menu":
                     if (Application.Current.MainPage is MasterDetailPage master)
                     {
@@ -163,7 +165,7 @@ namespace Phone
                     }
                     return "no such answer on the screen: " + arg;
                 default:
-                    return "commands: tap, type, pick, row, menu, back, answer";
+                    return "commands: tap, type, pick, row, swipe, menu, back, answer";
             }
         }
 
@@ -220,6 +222,30 @@ namespace Phone
                 }
             }
             return "no row " + arg + " on the screen";
+        }
+
+        /// <summary>A swipe on a schedule: one day, week or month later (next) or earlier (back).</summary>
+        static string Swipe(Page page, string[] words)
+        {
+            int step = words.Length == 3 && words[2] == "next" ? 1 : words.Length == 3 && words[2] == "back" ? -1 : 0;
+            if (step != 0 && Find(page).OfType<SfSchedule>().FirstOrDefault(s => s.StyleId == words[1]) is SfSchedule schedule)
+            {
+                DateTime date = schedule.MoveToDate;
+                switch (schedule.ScheduleView)
+                {
+                    case ScheduleView.DayView:
+                        schedule.MoveToDate = date.AddDays(step);
+                        break;
+                    case ScheduleView.MonthView:
+                        schedule.MoveToDate = date.AddMonths(step);
+                        break;
+                    default:
+                        schedule.MoveToDate = date.AddDays(7 * step);
+                        break;
+                }
+                return null;
+            }
+            return "not on the screen: " + string.Join(" ", words.Skip(1));
         }
 
         /// <summary>The visible elements of the page in screen order.</summary>

@@ -103,6 +103,14 @@ namespace DentiOne.Tests
             Assert.Equal(ScheduleView.DayView, schedule.ScheduleView);
             Assert.Equal(new[] { "Иван Иванов", "Стефан Колев" }, Subjects(schedule));
 
+            Do("swipe schedule next");
+            Do("swipe schedule next");
+            Do("swipe schedule next");
+            Assert.Equal(new[] { "Петър Иванов" }, Subjects(schedule));
+            Do("tap Меню");
+            Do("answer Отиди на днес");
+            Assert.Equal(new[] { "Иван Иванов", "Стефан Колев" }, Subjects(schedule));
+
             Do("tap Меню");
             Do("answer Седмица");
             Assert.Equal(new[] { "Елена Стоянова", "Иван Иванов", "Стефан Колев", "Петър Иванов" }, Subjects(schedule));
