@@ -115,8 +115,17 @@ namespace Phone
         public void WaitQuiet()
         {
             var limit = clock.Elapsed + TimeSpan.FromSeconds(60);
-            while (busy || queue.Count > 0 || clock.ElapsedTicks - Interlocked.Read(ref lastActivity) < QuietTime.TotalSeconds * Stopwatch.Frequency)
+            while (true)
             {
+                // Work still queued on the thread pool (a timer's or a reply's continuation) may yet post to the UI.
+                if (ThreadPool.PendingWorkItemCount > 0)
+                {
+                    Interlocked.Exchange(ref lastActivity, clock.ElapsedTicks);
+                }
+                if (!busy && queue.Count == 0 && clock.ElapsedTicks - Interlocked.Read(ref lastActivity) >= QuietTime.TotalSeconds * Stopwatch.Frequency)
+                {
+                    return;
+                }
                 if (clock.Elapsed > limit)
                 {
                     throw new TimeoutException("the UI did not go quiet");

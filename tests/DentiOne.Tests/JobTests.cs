@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using System.Linq;
 using System.Threading.Tasks;
@@ -277,17 +278,17 @@ namespace DentiOne.Tests
         }
 
         [Fact]
-        public void ServiceClientRaisesCompletedEvents()
+        public async Task ServiceClientRaisesCompletedEvents()
         {
             WebService.ConnectToWebService();
-            string result = null;
+            var result = new TaskCompletionSource<string>();
             Phone.Run(() =>
             {
-                CRM_Variables.NETService.GetIsConnectOkCompleted += (s, e) => result = e.Result;
+                CRM_Variables.NETService.GetIsConnectOkCompleted += (s, e) => result.TrySetResult(e.Result);
                 CRM_Variables.NETService.GetIsConnectOkAsync(CRM_Variables.programVersion);
             });
 
-            Assert.Equal("", result);
+            Assert.Equal("", await result.Task.WaitAsync(TimeSpan.FromSeconds(30)));
         }
     }
 }
