@@ -14,7 +14,7 @@ namespace DentiOne
             int res = defValue;
             try
             {
-                res = Convert.ToInt32(value);
+                res = int.Parse(value);
             }
             catch
             {

@@ -16,7 +16,7 @@ namespace DentiOne
         /// <summary>
         ///  Адрес сервиса
         /// </summary>
-        public static string NetServiceAddress = "http://dental-service.example/CalvaVio.svc";  
+        public static string NetServiceAddress = "https://dental-service.example/CalvaVio.svc";  
  
         public static bool IsNetServiceConnect = false;
         public static Assembly MainAssembly = typeof(App).GetTypeInfo().Assembly;

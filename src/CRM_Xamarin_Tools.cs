@@ -13,9 +13,9 @@ namespace DentiOne
     public class CRM_Xamarin_Tools
     {
         /// <summary>
-        /// Shows a modal entry page and returns a task that completes when Ok or Cancel is tapped.
-        /// Ok yields the entry text, Cancel yields the fixed marker string, so callers must compare
-        /// against that marker to detect cancel.
+        /// Shows a modal entry page and returns a task that completes when Ok or Cancel is tapped,
+        /// or the page is closed with the back button. Ok yields the entry text, Cancel and back
+        /// yield the fixed marker string, so callers must compare against that marker to detect cancel.
         /// </summary>
         public static Task<string> PopupInputBox(INavigation navigation,string TitleText, string MessageText, string SetText="") 
         {
@@ -25,9 +25,13 @@ namespace DentiOne
 			var Message = new Label { Text = MessageText };
 			var txtInput = new Xamarin.Forms.Entry() { Text=SetText };
 
+			// Set by Ok or Cancel, so a second tap while the page closes does nothing more.
+			var closing = false;
 			var btnOk = new Button { Text = "Ok" , WidthRequest = 100 };
 			btnOk.Clicked += async (s, e) =>
 			{
+				if (closing) return;
+				closing = true;
 				var result = txtInput.Text;
 				// The modal is popped before the result is set, so code awaiting the task runs
 				// after the page is gone.
@@ -39,6 +43,8 @@ namespace DentiOne
 			var btnCancel = new Button { Text = "Cancel", WidthRequest = 100 };
 			btnCancel.Clicked += async (s, e) =>
 			{
+				if (closing) return;
+				closing = true;
 				await navigation.PopModalAsync();
 				// Same marker string the caller must test for; the Ok path can never return it
 				// unless the user types it.
@@ -70,6 +76,17 @@ namespace DentiOne
 			{
 				Content = panel
 			};
+
+			// The system back button closes the page without Ok or Cancel: the caller then gets
+			// the cancel marker.
+			EventHandler<ModalPoppedEventArgs> popped = null;
+			popped = (s, e) =>
+			{
+				if (e.Modal != page) return;
+				Application.Current.ModalPopped -= popped;
+				if (!closing) tcs.SetResult("##ovelonnoresult##");
+			};
+			Application.Current.ModalPopped += popped;
 
 			// don't 'await', just kick off the Task
 			navigation.PushModalAsync(page);

@@ -76,43 +76,51 @@ namespace DentiOne
 		private async void OnLoadData()
 		{
 			await Task.Delay(CRM_Variables.SleepTimeBig);
-			// Awaited so the busy overlay is on rootStack before LoadData runs; Stop is reached
-			// only after LoadData returns, so an exception in LoadData skips it.
+			// Awaited so the busy overlay is on rootStack before LoadData runs; a failed service call
+			// stops the overlay and is shown in an alert.
 			await BusyPage.Start(rootStack, "Loading...");
-			LoadData();
-			BusyPage.Stop(rootStack);
+			try
+			{
+				await LoadData();
+				BusyPage.Stop(rootStack);
+			}
+			catch (Exception ex)
+			{
+				BusyPage.Stop(rootStack);
+				await DisplayAlert("Внимание!!!", ex.Message, "ok");
+			}
 		}
 
-		private void LoadData()
+		private async Task LoadData()
 		{
-			// Waits on the birthday call for today's date before the label is set, so the count is
+			// Awaits the birthday call for today's date before the label is set, so the count is
 			// final when it is shown.
-			var taskloadRojdennizi = Task.Factory.StartNew(() => Task.Factory.FromAsync(
+			var taskloadRojdennizi = await Task.Factory.FromAsync(
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS_ROJDENNIZI,
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS_ROJDENNIZI,
 													   CRM_Variables.E_MAIL,
 													   CRM_Variables.PASS,
 													   DateTime.Now,
-													   null).Result);
+													   null);
 
 			// The count is appended after the translated text, e.g. 4 birthdays gives "Рожденици
 			// (4)" in the chosen language.
-			lblRojden.Text = CRM_Functions.GetLangString("Рожденици") + " (" + taskloadRojdennizi.Result.Count.ToString() + ")";
-			// Both date bounds are DateTime.Now, so the request covers only the current day.
-			var taskHoursToday = Task.Factory.StartNew(() => Task<ObservableCollection<CalvaVio.DentiOneHours>>.Factory.FromAsync(
+			lblRojden.Text = CRM_Functions.GetLangString("Рожденици") + " (" + taskloadRojdennizi.Count.ToString() + ")";
+			// From today's midnight to the next, so the request covers the whole current day.
+			var taskHoursToday = await Task<ObservableCollection<CalvaVio.DentiOneHours>>.Factory.FromAsync(
 													   (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_HOURS_BY_DATES(
 														   CRM_Variables.E_MAIL,
 														   CRM_Variables.PASS,
-														   DateTime.Now,
-														   DateTime.Now,
+														   DateTime.Today,
+														   DateTime.Today.AddDays(1),
 														   callback,
 														   state),
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_HOURS_BY_DATES,
-													   null).Result);
-			int cnt = taskHoursToday.Result.Count;
+													   null);
+			int cnt = taskHoursToday.Count;
 			// Default text for zero visits; it stays unless the count below is positive.
 			lblPozdrav.Text = CRM_Functions.GetLangString("За днес нямате записани посещения");
-			if (taskHoursToday.Result.Count > 0)
+			if (taskHoursToday.Count > 0)
 			{
                 // The count is put into the lookup key itself, so the key differs per count (3
                 // looks up "За днес имате записани 3 посещения").

@@ -59,7 +59,8 @@ namespace DentiOne
 
         public Maps(String address)
         {
-            _ADDRESS = address;
+            // Kept escaped for the map URIs, so characters such as & or # stay part of the address.
+            _ADDRESS = Uri.EscapeDataString(address);
             InitializeComponent();
             // The raw address doubles as the page title.
             this.Title = address;
@@ -73,8 +74,7 @@ namespace DentiOne
 
             if (Device.RuntimePlatform == "iOS")
             {
-                // An empty saddr leaves the start point to the maps app; the address is not
-                // escaped, so characters invalid in a URI make the Uri constructor throw.
+                // An empty saddr leaves the start point to the maps app.
                 Device.OpenUri(new Uri("http://maps.apple.com/?daddr=" + _ADDRESS + "&saddr="));
             }
             else

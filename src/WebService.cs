@@ -12,7 +12,9 @@ namespace DentiOne
         public static string ConnectToWebService()
         {
             string error = "";
-            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding()
+            // An https address is spoken to over TLS, so logins and patient data travel encrypted.
+            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding(CRM_Variables.NetServiceAddress.StartsWith("https://")
+                ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None)
             {
                 MaxReceivedMessageSize = 2147483647L,
                 MaxBufferSize = int.MaxValue

@@ -70,10 +70,11 @@ namespace DentiOne
             {
                 var action = await DisplayActionSheet("", "Cancel", null, CRM_Functions.GetLangString("Телефонно обаждане"),CRM_Functions.GetLangString("SMS"));
 
-                if (action != "Cancel")
+                // A dismissed sheet returns null and does nothing, like Cancel.
+                if (action != null && action != "Cancel")
                 {
                     // Matched against the literal "SMS", so this holds only while GetLangString
-                    // returns "SMS" unchanged; any other choice falls through to a call.
+                    // returns "SMS" unchanged; any other button falls through to a call.
                     if (action == "SMS")
                     {
                         CRM_Xamarin_Tools.SMSNumber(txtPhone.Text.Trim());

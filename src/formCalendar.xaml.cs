@@ -325,7 +325,7 @@ namespace DentiOne
                     DateTime dcf = e.visibleDates[e.visibleDates.Count - 1];
                     dcf = dcf.AddDays(1);
                     dates.Add(dcf);
-                    CreateAppoinrments();
+                    await CreateAppoinrments();
                     countFirst++;
                 }
                 else
@@ -340,13 +340,13 @@ namespace DentiOne
                 DateTime dcf = e.visibleDates[e.visibleDates.Count - 1];
                 dcf = dcf.AddDays(1);
                 dates.Add(dcf);
-                CreateAppoinrments();
+                await CreateAppoinrments();
             }
 
             BusyPage.Stop(rootStack);
         }
 
-        void CreateAppoinrments()
+        async Task CreateAppoinrments()
         {
             if (dates == null)
             {
@@ -369,13 +369,21 @@ namespace DentiOne
             }
             DateTime firstDate = dates[0];
             DateTime lastDate = dates[dates.Count - 1];
-            // .Result waits here for the service reply for firstDate..lastDate before the meetings
-            // are built.
-            ObservableCollection<DentiOneHours> _dateHours = Task.Factory.StartNew<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneHours>>(() =>
+            // The service reply for firstDate..lastDate is awaited before the meetings are built; a
+            // failed call is shown in an alert and leaves the current DataSource as it is.
+            ObservableCollection<DentiOneHours> _dateHours;
+            try
             {
-                return Task<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneHours>>.Factory.FromAsync((callback, state) => ((ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_HOURS_BY_DATES(
-                      CRM_Variables.E_MAIL, CRM_Variables.PASS, firstDate, lastDate, callback, state), ((ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_HOURS_BY_DATES, null).Result;
-            }).Result;
+                _dateHours = await Task<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneHours>>.Factory.FromAsync((callback, state) => ((ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_HOURS_BY_DATES(
+                      CRM_Variables.E_MAIL, CRM_Variables.PASS, firstDate, lastDate, callback, state), ((ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_HOURS_BY_DATES, null);
+            }
+            catch (Exception ex)
+            {
+                _IS_WORK = false;
+                BusyPage.Stop(rootStack);
+                await DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
 
 
             Random random = new Random();
@@ -498,7 +506,7 @@ namespace DentiOne
             }
 
             await BusyPage.Start(rootStack, "Loading...");
-            CreateAppoinrments();
+            await CreateAppoinrments();
             BusyPage.Stop(rootStack);
 
 
@@ -531,7 +539,7 @@ namespace DentiOne
             }
 
             await BusyPage.Start(rootStack, "Loading...");
-            CreateAppoinrments();
+            await CreateAppoinrments();
             BusyPage.Stop(rootStack);
 
 
@@ -568,7 +576,7 @@ namespace DentiOne
 
 
             await BusyPage.Start(rootStack, "Loading...");
-            CreateAppoinrments();
+            await CreateAppoinrments();
             BusyPage.Stop(rootStack);
 
 
@@ -592,13 +600,14 @@ namespace DentiOne
             schedule.ScheduleView = ScheduleView.DayView;
             schedule.MoveToDate = DateTime.Now;
 
-            // Only one date is loaded, so firstDate and lastDate passed to the service are the
-            // same value.
+            // Today plus one extra day, as for the visible dates: the service query then runs
+            // from today's midnight to the next and covers the whole day.
             dates.Clear();
-            dates.Add(DateTime.Now);
+            dates.Add(DateTime.Today);
+            dates.Add(DateTime.Today.AddDays(1));
 
             await BusyPage.Start(rootStack, "Loading...");
-            CreateAppoinrments();
+            await CreateAppoinrments();
             BusyPage.Stop(rootStack);
 
             schedule.VisibleDatesChangedEvent += Schedule_VisibleDatesChangedEvent;

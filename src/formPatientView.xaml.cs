@@ -61,27 +61,32 @@ namespace DentiOne
         private async void OnLoadPage()
         {
             // Delay before showing the busy overlay, so the page can render first. The data load
-            // below runs synchronously after the overlay starts.
+            // below starts after the overlay is up.
             await Task.Delay(CRM_Variables.SleepTimeBeforeBusy);
             await BusyPage.Start(rootStack, "Loading...");
-            // LoadData blocks until the service replies. BusyPage.Stop only runs once it returns
-            // without throwing.
-            LoadData();
-            BusyPage.Stop(rootStack);
+            // LoadData awaits the service's reply. A failed call stops the overlay and is shown
+            // in an alert.
+            try
+            {
+                await LoadData();
+                BusyPage.Stop(rootStack);
+            }
+            catch (Exception ex)
+            {
+                BusyPage.Stop(rootStack);
+                await DisplayAlert("Внимание!!!", ex.Message, "ok");
+            }
 
         }
 
-        private void LoadData()
+        private async Task LoadData()
         {
-            // Blocks the calling thread until the WCF Begin/End call completes: the outer .Result
-            // waits for the StartNew task, the inner .Result for the FromAsync task. A service
-            // fault surfaces here as an AggregateException, and nothing in this page catches it.
-            DentiOneFullPatientInfo info = Task.Factory.StartNew(() => Task<DentiOneFullPatientInfo>.Factory.FromAsync(
+            // Awaits the WCF Begin/End call wrapped in a FromAsync task, so the page keeps running
+            // until the reply arrives. A service fault throws here and OnLoadPage shows it.
+            DentiOneFullPatientInfo info = await Task<DentiOneFullPatientInfo>.Factory.FromAsync(
                           (callback, state) => ((ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENT_INFO(CRM_Variables.E_MAIL, CRM_Variables.PASS, _ID, callback, state),
                           ((ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENT_INFO,
-                          null))
-                      .Result
-                      .Result;
+                          null);
 
             // Trim is called on each name part, so any null part from the service throws here
             // before the remaining fields are filled.
@@ -158,9 +163,9 @@ namespace DentiOne
             {
                 string action = await DisplayActionSheet("", "Cancel", null, CRM_Functions.GetLangString("Телефонно обаждане"), CRM_Functions.GetLangString("SMS"));
 
-                // Any button other than Cancel that is not "SMS" is treated as a call, including a
-                // dismissed sheet that returns null.
-                if (action != "Cancel")
+                // A dismissed sheet returns null and does nothing, like Cancel; any other button
+                // that is not "SMS" is treated as a call.
+                if (action != null && action != "Cancel")
                 {
                     // The comparison uses the literal "SMS" while the button shows
                     // GetLangString("SMS"). SMS is chosen only when the translation returns that
@@ -185,7 +190,7 @@ namespace DentiOne
             {
                 string action = await DisplayActionSheet("", "Cancel", null, CRM_Functions.GetLangString("Телефонно обаждане"), CRM_Functions.GetLangString("SMS"));
 
-                if (action != "Cancel")
+                if (action != null && action != "Cancel")
                 {
 
                     if (action == "SMS")

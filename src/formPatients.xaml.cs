@@ -31,25 +31,30 @@ namespace DentiOne
     async void OnLoadData(string findPo,string findText)
     {
       // The delay and awaited busy overlay come first so the overlay can appear before LoadData
-      // blocks the thread.
+      // waits for the service; a failed call stops the overlay and is shown in an alert.
       await Task.Delay(CRM_Variables.SleepTimeBig);
       await BusyPage.Start(rootStack, "Loading...");
-      LoadData(findPo, findText);
-      BusyPage.Stop(rootStack);
+      try
+      {
+        await LoadData(findPo, findText);
+        BusyPage.Stop(rootStack);
+      }
+      catch (Exception ex)
+      {
+        BusyPage.Stop(rootStack);
+        await DisplayAlert("Внимание!!!", ex.Message, "ok");
+      }
     }
-    void LoadData(string findPo, string findText)
+    async Task LoadData(string findPo, string findText)
     {
       // Clearing the source first means a failed or slow call leaves an empty list rather than
       // stale rows from the previous search.
       listView.ItemsSource = null;
-      // The begin/end service pair is wrapped in a task and its Result is read, so this method
-      // blocks until the reply arrives or the call throws; nothing here catches a failure.
-      var returnData = Task.Factory.StartNew(() =>
-      {
-        return Task<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>.Factory.FromAsync(
+      // The begin/end service pair is wrapped in a task and awaited, so the page keeps running
+      // until the reply arrives; a failed call throws to OnLoadData.
+      var returnData = await Task<System.Collections.ObjectModel.ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>.Factory.FromAsync(
             (callback, state) => { return ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS(CRM_Variables.E_MAIL, CRM_Variables.PASS, findPo, findText, callback, state); }
-            , ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS, null).Result;
-      }).Result;
+            , ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS, null);
       var DataSource = new System.Collections.ObjectModel.ObservableCollection<Models.CommonData>();
       for (int i = 0; i < returnData.Count; i++)
       {

@@ -24,18 +24,24 @@ namespace DentiOne
 			await Task.Delay(CRM_Variables.SleepTimeBig);
 			await BusyPage.Start(rootStack, "Loading...");
 
-			LoadData();
-
-			BusyPage.Stop(rootStack);
+			try
+			{
+				await LoadData();
+				BusyPage.Stop(rootStack);
+			}
+			catch (Exception ex)
+			{
+				BusyPage.Stop(rootStack);
+				await DisplayAlert("Внимание!!!", ex.Message, "ok");
+			}
 		}
-		void LoadData()
+		async Task LoadData()
 		{
 			listView.ItemsSource = null;
 
-			// Blocks the calling thread on .Result until the service call ends; since OnLoadData
-			// runs this synchronously after the await, the busy overlay stays up for the whole
-			// fetch. A faulted call surfaces as AggregateException here.
-			ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo> DBres = System.Threading.Tasks.Task.Factory.StartNew<ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>(() => System.Threading.Tasks.Task<ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>.Factory.FromAsync(((DentiOne.CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS_ROJDENNIZI, ((DentiOne.CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS_ROJDENNIZI, CRM_Variables.E_MAIL, CRM_Variables.PASS, DateTime.Now, null).Result).Result;
+			// Awaits the service call, so the busy overlay stays up for the whole fetch while the
+			// page keeps running. A faulted call throws here and OnLoadData shows it.
+			ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo> DBres = await System.Threading.Tasks.Task<ObservableCollection<DentiOne.CalvaVio.DentiOneSimplePatientInfo>>.Factory.FromAsync(((DentiOne.CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS_ROJDENNIZI, ((DentiOne.CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS_ROJDENNIZI, CRM_Variables.E_MAIL, CRM_Variables.PASS, DateTime.Now, null);
 
 			ObservableCollection<CommonData> ObservableResult = new ObservableCollection<CommonData>();
 			for (int i = 0; i < DBres.Count; i++)

@@ -81,12 +81,18 @@ namespace DentiOne
         {
             string E_MAIL = usernameEntry.Text.Trim();
             string PASS = (MD5.GetMd5String(passwordEntry.Text));
-            DentiOne.CalvaVio.DentiOneUserInfo user = Task.Factory.StartNew<DentiOne.CalvaVio.DentiOneUserInfo>(() =>
+            DentiOne.CalvaVio.DentiOneUserInfo user;
+            try
             {
-                return Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                user = await Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
                    (callback, state) => ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).BeginDENTIONE_USER_INFO(E_MAIL, PASS, callback, state),
-                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null).Result;
-            }).Result;
+                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null);
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1, E_MAIL);
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1Pass, passwordEntry.Text);
 
@@ -104,12 +110,18 @@ namespace DentiOne
         {
             string E_MAIL = usernameEntry1.Text.Trim();
             string PASS = (MD5.GetMd5String(passwordEntry1.Text));
-            DentiOne.CalvaVio.DentiOneUserInfo user = Task.Factory.StartNew<DentiOne.CalvaVio.DentiOneUserInfo>(() =>
+            DentiOne.CalvaVio.DentiOneUserInfo user;
+            try
             {
-                return Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                user = await Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
                    (callback, state) => ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).BeginDENTIONE_USER_INFO(E_MAIL, PASS, callback, state),
-                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null).Result;
-            }).Result;
+                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null);
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User2, E_MAIL);
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User2Pass, passwordEntry1.Text);
 
@@ -127,12 +139,18 @@ namespace DentiOne
         {
             string E_MAIL = usernameEntry2.Text.Trim();
             string PASS = (MD5.GetMd5String(passwordEntry2.Text));
-            DentiOne.CalvaVio.DentiOneUserInfo user = Task.Factory.StartNew<DentiOne.CalvaVio.DentiOneUserInfo>(() =>
+            DentiOne.CalvaVio.DentiOneUserInfo user;
+            try
             {
-                return Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                user = await Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
                    (callback, state) => ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).BeginDENTIONE_USER_INFO(E_MAIL, PASS, callback, state),
-                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null).Result;
-            }).Result;
+                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null);
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User3, E_MAIL);
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User3Pass, passwordEntry2.Text);
 
@@ -150,12 +168,18 @@ namespace DentiOne
         {
             string E_MAIL = usernameEntry4.Text.Trim();
             string PASS = (MD5.GetMd5String(passwordEntry4.Text));
-            DentiOne.CalvaVio.DentiOneUserInfo user = Task.Factory.StartNew<DentiOne.CalvaVio.DentiOneUserInfo>(() =>
+            DentiOne.CalvaVio.DentiOneUserInfo user;
+            try
             {
-                return Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                user = await Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
                    (callback, state) => ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).BeginDENTIONE_USER_INFO(E_MAIL, PASS, callback, state),
-                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null).Result;
-            }).Result;
+                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null);
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User4, E_MAIL);
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User4Pass, passwordEntry4.Text);
 
@@ -173,12 +197,18 @@ namespace DentiOne
         {
             string E_MAIL = usernameEntry5.Text.Trim();
             string PASS = (MD5.GetMd5String(passwordEntry5.Text));
-            DentiOne.CalvaVio.DentiOneUserInfo user = Task.Factory.StartNew<DentiOne.CalvaVio.DentiOneUserInfo>(() =>
+            DentiOne.CalvaVio.DentiOneUserInfo user;
+            try
             {
-                return Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                user = await Task<DentiOne.CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
                    (callback, state) => ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).BeginDENTIONE_USER_INFO(E_MAIL, PASS, callback, state),
-                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null).Result;
-            }).Result;
+                    ((DentiOne.CalvaVio.ICalvaVio)(CRM_Variables.NETService.InnerChannel)).EndDENTIONE_USER_INFO, null);
+            }
+            catch (Exception ex)
+            {
+                await this.DisplayAlert("Внимание!!!", ex.Message, "ok");
+                return;
+            }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User5, E_MAIL);
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User5Pass, passwordEntry5.Text);
 

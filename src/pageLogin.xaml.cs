@@ -134,61 +134,69 @@ namespace DentiOne
                 return;
             }
 
-            var LOGIN_NAME = user.Trim();
-            var PASS = MD5.GetMd5String(password);
-
-            var resultInfo = Task.Factory.StartNew(() => Task<CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
-            (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_USER_INFO(LOGIN_NAME, PASS, callback, state),
-            ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_USER_INFO, TaskCreationOptions.None).Result).Result;
-
-            if (resultInfo.ResError == "")
+            try
             {
-                var resultActive = Task.Factory.StartNew(() => Task<string>.Factory.FromAsync(
-                (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_CHECK_IS_ACTIVE_BY_USER(LOGIN_NAME, PASS, callback, state),
-                ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_CHECK_IS_ACTIVE_BY_USER, TaskCreationOptions.None).Result).Result;
+                var LOGIN_NAME = user.Trim();
+                var PASS = MD5.GetMd5String(password);
 
-                if (resultActive.ToUpper() == "FALSE")
+                var resultInfo = await Task<CalvaVio.DentiOneUserInfo>.Factory.FromAsync(
+                (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_USER_INFO(LOGIN_NAME, PASS, callback, state),
+                ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_USER_INFO, TaskCreationOptions.None);
+
+                if (resultInfo.ResError == "")
+                {
+                    var resultActive = await Task<string>.Factory.FromAsync(
+                    (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_CHECK_IS_ACTIVE_BY_USER(LOGIN_NAME, PASS, callback, state),
+                    ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_CHECK_IS_ACTIVE_BY_USER, TaskCreationOptions.None);
+
+                    if (resultActive.ToUpper() == "FALSE")
+                    {
+                        BusyPage.Stop(rootStack);
+                        await DisplayAlert("Внимание!!!", "Потребителят не е активиран", "ok");
+                        return;
+                    }
+
+                    var resultPeriod = await Task<bool>.Factory.FromAsync(
+                    (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_IS_PERIOD_END(LOGIN_NAME, PASS, callback, state),
+                    ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_IS_PERIOD_END, TaskCreationOptions.None);
+                    if (resultPeriod)
+                    {
+                        BusyPage.Stop(rootStack);
+                        await DisplayAlert("Внимание!!!", "Изтекъл период за ползване на услугата.", "ok");
+                        return;
+                    }
+
+                    if (saveIfOk)
+                    {
+                        CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1, LOGIN_NAME);
+                        CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1Pass, password);
+                    }
+                    BusyPage.Stop(rootStack);
+                    CRM_Variables.UserId = resultInfo.ID;
+                    CRM_Variables.UserIdClinic = resultInfo.ID_CLINIC;
+
+                    CRM_Variables.UserDisplayName = resultInfo.USER_DISPLAY_NAME;
+                    CRM_Variables.UserLoginName = resultInfo.E_MAIL;
+
+                    CRM_Variables.DateEndPeriod = resultInfo.DATE_SERVICE_END;
+
+                    CRM_Variables.E_MAIL = LOGIN_NAME;
+                    CRM_Variables.PASS = PASS;
+
+                    App.Current.MainPage = new RootMasterDetailPage();
+                }
+                else
                 {
                     BusyPage.Stop(rootStack);
-                    await DisplayAlert("Внимание!!!", "Потребителят не е активиран", "ok");
-                    return;
+                    stackLogin.IsVisible = true;
+                    stackAllLogin.IsVisible = false;
+                    await DisplayAlert("Внимание!!!", resultInfo.ResError, "ok");
                 }
-
-                var resultPeriod = Task.Factory.StartNew(() => Task<bool>.Factory.FromAsync(
-                (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_IS_PERIOD_END(LOGIN_NAME, PASS, callback, state),
-                ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_IS_PERIOD_END, TaskCreationOptions.None).Result).Result;
-                if (resultPeriod)
-                {
-                    BusyPage.Stop(rootStack);
-                    await DisplayAlert("Внимание!!!", "Изтекъл период за ползване на услугата.", "ok");
-                    return;
-                }
-
-                if (saveIfOk)
-                {
-                    CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1, LOGIN_NAME);
-                    CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User1Pass, password);
-                }
-                BusyPage.Stop(rootStack);
-                CRM_Variables.UserId = resultInfo.ID;
-                CRM_Variables.UserIdClinic = resultInfo.ID_CLINIC;
-
-                CRM_Variables.UserDisplayName = resultInfo.USER_DISPLAY_NAME;
-                CRM_Variables.UserLoginName = resultInfo.E_MAIL;
-
-                CRM_Variables.DateEndPeriod = resultInfo.DATE_SERVICE_END;
-
-                CRM_Variables.E_MAIL = LOGIN_NAME;
-                CRM_Variables.PASS = PASS;
-
-                App.Current.MainPage = new RootMasterDetailPage();
             }
-            else
+            catch (Exception ex)
             {
                 BusyPage.Stop(rootStack);
-                stackLogin.IsVisible = true;
-                stackAllLogin.IsVisible = false;
-                await DisplayAlert("Внимание!!!", resultInfo.ResError, "ok");
+                await DisplayAlert("Внимание!!!", ex.Message, "ok");
             }
         }
 

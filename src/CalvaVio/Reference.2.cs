@@ -1470,7 +1470,7 @@ namespace DentiOne.CalvaVio {
         
         private string vidField;
 
-        private string calendarGID;
+        private string calendarGIDField;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<bool> Is_Nerabotno_1 {
@@ -1638,12 +1638,12 @@ namespace DentiOne.CalvaVio {
         }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public string calendarGIDx {
+        public string calendarGID {
             get {
-                return this.calendarGID;
+                return this.calendarGIDField;
             }
             set {
-                this.calendarGID = value;
+                this.calendarGIDField = value;
                 this.RaisePropertyChanged("calendarGID");
             }
         }

@@ -115,8 +115,9 @@ namespace CalvaVioStub
                     DateTime today = Date(args["dateNow"]);
                     return Simple(allowed ? data.patients.Where(p => p.BIRD_DATE.Month == today.Month && p.BIRD_DATE.Day == today.Day) : null);
                 case "DENTIONE_HOURS_BY_DATES":
-                    DateTime from = Date(args["dateFrom"]).Date, to = Date(args["dateTo"]).Date;
-                    return new ObservableCollection<DentiOneHours>(allowed ? data.hours.Where(h => h.DATES.Date >= from && h.DATES.Date <= to).OrderBy(h => h.DATES) : Enumerable.Empty<DentiOneHours>());
+                    // From dateFrom up to dateTo, both instants: the app asks for the midnight after the last day it shows.
+                    DateTime from = Date(args["dateFrom"]), to = Date(args["dateTo"]);
+                    return new ObservableCollection<DentiOneHours>(allowed ? data.hours.Where(h => h.DATES >= from && h.DATES < to).OrderBy(h => h.DATES) : Enumerable.Empty<DentiOneHours>());
                 case "DENTIONE_OBEKTI":
                     return new ObservableCollection<DentiOneObekti>(allowed ? data.objects : Enumerable.Empty<DentiOneObekti>());
                 default:

@@ -140,6 +140,11 @@ namespace Phone
                     }
                     return "no menu on the screen";
                 case "back":
+                    if (ActionSheet != null)
+                    {
+                        AnswerActionSheet(null);
+                        return null;
+                    }
                     INavigation navigation = Application.Current.MainPage.Navigation;
                     if (navigation.ModalStack.Count > 0)
                     {

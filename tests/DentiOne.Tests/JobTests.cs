@@ -143,6 +143,9 @@ namespace DentiOne.Tests
             Assert.Contains("Отвори картона на пациента", screen);
 
             Assert.Contains("[SMS]", Do("tap txtPhone"));
+            Do("back");
+            Assert.Empty(Phone.OpenedUris);
+            Do("tap txtPhone");
             Do("answer SMS");
             Assert.Equal("sms:0888123456", LastUri);
 
@@ -191,6 +194,11 @@ namespace DentiOne.Tests
             Assert.Contains(System.DateTime.Today.AddYears(-40).ToString("dd.MM.yyyy"), screen);
 
             Do("tap txtPhoneSlujeben");
+            Do("back");
+            Do("tap txtPhoneMobile");
+            Do("back");
+            Assert.Empty(Phone.OpenedUris);
+            Do("tap txtPhoneSlujeben");
             Do("answer Телефонно обаждане");
             Assert.Equal("tel:0888123456", LastUri);
             Do("tap txtEmail");
@@ -205,9 +213,10 @@ namespace DentiOne.Tests
             OpenPatient(1);
             string screen = Do("tap txtAddress");
 
-            Assert.Contains("web: https://www.google.bg/maps/place/София, ул. Витоша 10", screen);
+            string address = Uri.EscapeDataString("София, ул. Витоша 10");
+            Assert.Contains("web: https://www.google.bg/maps/place/" + address, screen);
             Do("tap Навигиране към адреса");
-            Assert.Equal("http://maps.google.com/?daddr=София, ул. Витоша 10&saddr=", LastUri);
+            Assert.Equal("http://maps.google.com/?daddr=" + address + "&saddr=", LastUri);
         }
 
         [Fact]
@@ -268,13 +277,24 @@ namespace DentiOne.Tests
             Task<string> ok = Phone.Run(() => CRM_Xamarin_Tools.PopupInputBox(Application.Current.MainPage.Navigation, "Бележка", "Въведете текст"));
             Assert.Contains("Въведете текст", Phone.Screen());
             Phone.Run(() => ((ContentPage)Phone.CurrentPage()).Content.LogicalChildren.OfType<Entry>().Single().Text = "ново");
-            Do("tap Ok");
+            Phone.Run(() =>
+            {
+                // Two quick taps: the second comes while the page is still closing.
+                Button button = ((ContentPage)Phone.CurrentPage()).Content.LogicalChildren.OfType<StackLayout>().Single().Children.OfType<Button>().First(b => b.Text == "Ok");
+                button.SendClicked();
+                button.SendClicked();
+            });
             Assert.Equal("ново", await ok);
             Assert.IsType<pageLogin>(Current);
 
             Task<string> cancel = Phone.Run(() => CRM_Xamarin_Tools.PopupInputBox(Application.Current.MainPage.Navigation, "Бележка", "Въведете текст", "x"));
             Do("tap Cancel");
             Assert.Equal("##ovelonnoresult##", await cancel);
+
+            Task<string> back = Phone.Run(() => CRM_Xamarin_Tools.PopupInputBox(Application.Current.MainPage.Navigation, "Бележка", "Въведете текст"));
+            Do("back");
+            Assert.Equal("##ovelonnoresult##", await back.WaitAsync(TimeSpan.FromSeconds(30)));
+            Assert.IsType<pageLogin>(Current);
         }
 
         [Fact]
@@ -282,13 +302,17 @@ namespace DentiOne.Tests
         {
             WebService.ConnectToWebService();
             var result = new TaskCompletionSource<string>();
+            var objects = new TaskCompletionSource<string[]>();
             Phone.Run(() =>
             {
                 CRM_Variables.NETService.GetIsConnectOkCompleted += (s, e) => result.TrySetResult(e.Result);
                 CRM_Variables.NETService.GetIsConnectOkAsync(CRM_Variables.programVersion);
+                CRM_Variables.NETService.DENTIONE_OBEKTICompleted += (s, e) => objects.TrySetResult(e.Result.Select(o => o.calendarGID).ToArray());
+                CRM_Variables.NETService.DENTIONE_OBEKTIAsync("doctor@clinic.example", MD5.GetMd5String("demo"));
             });
 
             Assert.Equal("", await result.Task.WaitAsync(TimeSpan.FromSeconds(30)));
+            Assert.Equal(new[] { "cal-center", "cal-mladost" }, await objects.Task.WaitAsync(TimeSpan.FromSeconds(30)));
         }
     }
 }

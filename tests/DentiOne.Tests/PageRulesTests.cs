@@ -1,3 +1,7 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace DentiOne.Tests
@@ -24,6 +28,61 @@ namespace DentiOne.Tests
             Do("type usernameEntry doctor@clinic.example");
             Do("type passwordEntry demo");
             Assert.Contains("! Внимание!!!: Няма връзка със сървъра!\nНеуспешно свързване [ok]", Do("tap btnLogin").Replace("\r", ""));
+        }
+
+        [Fact]
+        public async Task ConnectSpeaksTlsToAnHttpsAddress()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            CRM_Variables.NetServiceAddress = "https://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/CalvaVio.svc";
+            Task<string> connect = Task.Run(() => WebService.ConnectToWebService());
+
+            using (TcpClient call = await listener.AcceptTcpClientAsync().WaitAsync(TimeSpan.FromSeconds(30)))
+            {
+                // A TLS connection opens with a handshake record (0x16), where plain HTTP would send "POST".
+                Assert.Equal(0x16, call.GetStream().ReadByte());
+            }
+            listener.Stop();
+            Assert.Equal("Неуспешно свързване", await connect);
+        }
+
+        [Fact]
+        public void SlowOrFailingServiceKeepsEachPageRunningAndShowsTheError()
+        {
+            void BusyThenError(Func<string> step)
+            {
+                var (waiting, failed) = Silent(step);
+                Assert.Contains("Loading...", waiting);
+                Assert.Contains("! Внимание!!!: ", failed);
+                Assert.DoesNotContain("Loading...", failed);
+                Do("answer ok");
+            }
+
+            StartApp();
+            Do("type usernameEntry doctor@clinic.example");
+            Do("type passwordEntry demo");
+            BusyThenError(() => Do("tap btnLogin"));
+            Assert.IsType<pageLogin>(Current);
+
+            LoggedIn();
+            Menu(2);
+            BusyThenError(() => Do("tap Меню") + Do("answer Седмица"));
+            BusyThenError(() => Menu(1));
+            BusyThenError(() => Menu(4));
+            BusyThenError(() => Menu(3) + Do("tap Покажи всички"));
+            WebService.ConnectToWebService();
+            Do("tap btnFind");
+            Do("tap Покажи всички");
+            BusyThenError(() => Do("row 1"));
+
+            Menu(5);
+            Do("type usernameEntry1 second@clinic.example");
+            Do("type passwordEntry1 second");
+            var (waiting, failed) = Silent(() => Do("tap btnLogin2"));
+            Assert.DoesNotContain("! ", waiting);
+            Assert.Contains("! Внимание!!!: ", failed);
+            Assert.Equal("", CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2));
         }
 
         [Fact]

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.ServiceModel;
 using System.Text.Json;
+using System.Threading.Tasks;
 using CalvaVioStub;
 using Phone;
 using Xamarin.Forms;
@@ -54,10 +57,10 @@ namespace DentiOne.Tests
                     new { pass = MD5.GetMd5String("demo"), info = new { ID = "1", ID_CLINIC = "1", E_MAIL = "doctor@clinic.example", USER_DISPLAY_NAME = "Д-р Мария Петрова", DATE_SERVICE_END = new DateTime(2027, 6, 30) } },
                     new { pass = MD5.GetMd5String("second"), info = new { ID = "2", ID_CLINIC = "1", E_MAIL = "second@clinic.example", USER_DISPLAY_NAME = "Д-р Иво Колев", DATE_SERVICE_END = new DateTime(2027, 6, 30) } }
                 },
-                objects = new[] { new { ID_DENTIST = "1", NAME = "Кабинет Център" }, new { ID_DENTIST = "2", NAME = "Кабинет Младост" } },
+                objects = new[] { new { ID_DENTIST = "1", NAME = "Кабинет Център", calendarGID = "cal-center" }, new { ID_DENTIST = "2", NAME = "Кабинет Младост", calendarGID = "cal-mladost" } },
                 patients = new[]
                 {
-                    new { ID_PAZIENT = "101", ID_CLINIC = "1", NAME = "Иван", PREZIME = "Георгиев", FAMILY = "Иванов", JURNAL_NO = "1001", POL = "мъж", BIRD_DATE = today.AddYears(-40), E_MAIL = "ivan@mail.example", PHONE = "0888 123 456", OTHER_PHONE = "", ADDRESS = "София, ул. Витоша 10" },
+                    new { ID_PAZIENT = "101", ID_CLINIC = "1", NAME = "Иван", PREZIME = "Георгиев", FAMILY = "Иванов", JURNAL_NO = "1001", POL = "мъж", BIRD_DATE = today.AddYears(-40), E_MAIL = "ivan@mail.example", PHONE = "0888 123 456", OTHER_PHONE = "0899 000 222", ADDRESS = "София, ул. Витоша 10" },
                     new { ID_PAZIENT = "102", ID_CLINIC = "1", NAME = "Елена", PREZIME = "Димитрова", FAMILY = "Стоянова", JURNAL_NO = "1002", POL = "жена", BIRD_DATE = today.AddYears(-50).AddDays(40), E_MAIL = "", PHONE = "0877 222 333", OTHER_PHONE = "", ADDRESS = "" },
                     new { ID_PAZIENT = "103", ID_CLINIC = "1", NAME = "Петър", PREZIME = "Николов", FAMILY = "Иванов", JURNAL_NO = "1003", POL = "мъж", BIRD_DATE = today.AddYears(-30).AddDays(-60), E_MAIL = "petar@mail.example", PHONE = "0899 555 111", OTHER_PHONE = "", ADDRESS = "Пловдив" }
                 },
@@ -167,5 +170,37 @@ namespace DentiOne.Tests
         }
 
         protected string LastUri => Phone.OpenedUris.Last().OriginalString;
+
+        /// <summary>
+        /// Takes the step while the service takes each call and stays silent, as on a slow network,
+        /// then drops the calls. Returns the screen while it waited and the screen after the drop.
+        /// </summary>
+        protected (string waiting, string failed) Silent(Func<string> step)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var calls = new List<Socket>();
+            _ = Task.Run(async () =>
+            {
+                while (true)
+                {
+                    Socket call = await listener.AcceptSocketAsync();
+                    lock (calls)
+                    {
+                        calls.Add(call);
+                    }
+                }
+            });
+            CRM_Variables.NETService = new CalvaVio.CalvaVioClient(new BasicHttpBinding(), new EndpointAddress("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/CalvaVio.svc"));
+            string waiting = step();
+            listener.Stop();
+            lock (calls)
+            {
+                Assert.NotEmpty(calls);
+                calls.ForEach(c => c.Close());
+            }
+            Phone.WaitQuiet();
+            return (waiting, Phone.Screen());
+        }
     }
 }
