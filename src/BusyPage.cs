@@ -50,7 +50,7 @@ namespace DentiOne
             await Task.Delay(CRM_Variables.SleepTimeBeforeBusy);
             stackBusy = BusyPageCreate(text);
             rootStack.Children.Add(stackBusy);
-            await Task.Delay(CRM_Variables.SleepTimeAlterBusy);
+            await Task.Delay(CRM_Variables.SleepTimeAfterBusy);
             await Task.Yield();
         }
 

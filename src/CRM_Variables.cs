@@ -47,7 +47,7 @@ namespace DentiOne
         public static int SleepTimeBig = 300;
 
         public static int SleepTimeBeforeBusy = 20;
-        public static int SleepTimeAlterBusy = 10;  
+        public static int SleepTimeAfterBusy = 10;  
 
         /// <summary>
         ///  Начальная страница

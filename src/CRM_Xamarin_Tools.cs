@@ -141,12 +141,12 @@ namespace DentiOne
         /// Phones get 12 on all sides, or the given value when it is not -1. Any non-phone idiom
         /// always gets 60,20,60,40, ignoring the argument.
         /// </summary>
-        public static Thickness PaddingStackForIdiom(double ForseSetPhone=-1)
+        public static Thickness PaddingStackForIdiom(double ForceSetPhone=-1)
         {
             var selectedThickness = new Thickness(12);
-            if (ForseSetPhone != -1)
+            if (ForceSetPhone != -1)
             {
-                selectedThickness = new Thickness(ForseSetPhone);
+                selectedThickness = new Thickness(ForceSetPhone);
             }
 
             if (Device.Idiom != TargetIdiom.Phone)

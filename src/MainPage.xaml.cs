@@ -28,42 +28,42 @@ namespace DentiOne
 			var tapGestureRecognizer1 = new TapGestureRecognizer();
 			tapGestureRecognizer1.Tapped += (s, e) =>
 			{
-				gridHourClick1(s, e);
+				gridHourClick(s, e);
 			};
 			gridHour.GestureRecognizers.Add(tapGestureRecognizer1);
 			var tapGestureRecognizer2= new TapGestureRecognizer();
 			tapGestureRecognizer2.Tapped += (s, e) =>
 			{
-				gridRojdenClick1(s, e);
+				gridRojdenClick(s, e);
 			};
 			gridRojden.GestureRecognizers.Add(tapGestureRecognizer2);
 			var tapGestureRecognizer3 = new TapGestureRecognizer();
 			tapGestureRecognizer3.Tapped += (s, e) =>
 			{
-				gridPatientClick1(s, e);
+				gridPatientClick(s, e);
 			};
 			gridPatient.GestureRecognizers.Add(tapGestureRecognizer3);
 			var tapGestureRecognizer4 = new TapGestureRecognizer();
 			tapGestureRecognizer4.Tapped += (s, e) =>
 			{
-				gridSettingsClick1(s, e);
+				gridSettingsClick(s, e);
 			};
 			gridSettings.GestureRecognizers.Add(tapGestureRecognizer4);
 			OnLoadData();
 		}
-		private void gridHourClick1(object sender, EventArgs e)
+		private void gridHourClick(object sender, EventArgs e)
 		{
 			this.Navigation.PushAsync(new formCalendar());
 		}
-		private void gridRojdenClick1(object sender, EventArgs e)
+		private void gridRojdenClick(object sender, EventArgs e)
 		{
 			this.Navigation.PushAsync(new formRojdenizi());
 		}
-		private void gridPatientClick1(object sender, EventArgs e)
+		private void gridPatientClick(object sender, EventArgs e)
 		{
 			this.Navigation.PushAsync(new formPatients());
 		}
-		private void gridSettingsClick1(object sender, EventArgs e)
+		private void gridSettingsClick(object sender, EventArgs e)
 		{
 			this.Navigation.PushAsync(new formSettings());
 		}
@@ -95,7 +95,7 @@ namespace DentiOne
 		{
 			// Awaits the birthday call for today's date before the label is set, so the count is
 			// final when it is shown.
-			var taskloadRojdennizi = await Task.Factory.FromAsync(
+			var rojdennizi = await Task.Factory.FromAsync(
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_PATIENTS_ROJDENNIZI,
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_PATIENTS_ROJDENNIZI,
 													   CRM_Variables.E_MAIL,
@@ -105,9 +105,9 @@ namespace DentiOne
 
 			// The count is appended after the translated text, e.g. 4 birthdays gives "Рожденици
 			// (4)" in the chosen language.
-			lblRojden.Text = CRM_Functions.GetLangString("Рожденици") + " (" + taskloadRojdennizi.Count.ToString() + ")";
+			lblRojden.Text = CRM_Functions.GetLangString("Рожденици") + " (" + rojdennizi.Count.ToString() + ")";
 			// From today's midnight to the next, so the request covers the whole current day.
-			var taskHoursToday = await Task<ObservableCollection<CalvaVio.DentiOneHours>>.Factory.FromAsync(
+			var hoursToday = await Task<ObservableCollection<CalvaVio.DentiOneHours>>.Factory.FromAsync(
 													   (callback, state) => ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).BeginDENTIONE_HOURS_BY_DATES(
 														   CRM_Variables.E_MAIL,
 														   CRM_Variables.PASS,
@@ -117,10 +117,10 @@ namespace DentiOne
 														   state),
 													   ((CalvaVio.ICalvaVio)CRM_Variables.NETService.InnerChannel).EndDENTIONE_HOURS_BY_DATES,
 													   null);
-			int cnt = taskHoursToday.Count;
+			int cnt = hoursToday.Count;
 			// Default text for zero visits; it stays unless the count below is positive.
 			lblPozdrav.Text = CRM_Functions.GetLangString("За днес нямате записани посещения");
-			if (taskHoursToday.Count > 0)
+			if (hoursToday.Count > 0)
 			{
                 // The count is put into the lookup key itself, so the key differs per count (3
                 // looks up "За днес имате записани 3 посещения").

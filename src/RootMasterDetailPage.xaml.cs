@@ -54,8 +54,8 @@ namespace DentiOne
             imageBack.Source = ImageSource.FromResource("DentiOne.img_top.png", CRM_Variables.MainAssembly);
             // The header shows these user values as they stand at construction and does not follow
             // later changes.
-            lblUSerName.Text = CRM_Variables.UserDisplayName;
-            lblUSerNameLogin.Text = CRM_Variables.UserLoginName;
+            lblUserName.Text = CRM_Variables.UserDisplayName;
+            lblUserNameLogin.Text = CRM_Variables.UserLoginName;
 
             //Set Menu Source:
             var menuList = new ObservableCollection<Models.Menu>();
@@ -104,13 +104,13 @@ namespace DentiOne
 
             // The handler is attached once, here in the constructor, so each tap opens exactly one
             // page.
-            listViewMenu.ItemTapped += ListViewMenu_ItemTapped1;
+            listViewMenu.ItemTapped += ListViewMenu_ItemTapped;
 
         }
 
        
 
-        private void ListViewMenu_ItemTapped1(object sender, ItemTappedEventArgs e)
+        private void ListViewMenu_ItemTapped(object sender, ItemTappedEventArgs e)
         {
             // скрива менюто, след избор от него ...
             HideMenu();

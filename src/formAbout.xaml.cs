@@ -32,16 +32,16 @@ namespace DentiOne
             lblweb.Text = "www.nordikalab.example";
             lblemail.Text = "office@nordikalab.example";
             this.lblperiod.Text = "активен период до: " + CRM_Variables.DateEndPeriod.ToString(CRM_Variables.dateInsideFormat) + " г.";
-            var txtMail = new TapGestureRecognizer();
-            txtMail.Tapped += (s, e) => {
+            var tapMail = new TapGestureRecognizer();
+            tapMail.Tapped += (s, e) => {
                 txtMailClick();
             };
-            this.lblemail.GestureRecognizers.Add(txtMail);
-            var txtWeb = new TapGestureRecognizer();
-            txtWeb.Tapped += (s, e) => {
+            this.lblemail.GestureRecognizers.Add(tapMail);
+            var tapWeb = new TapGestureRecognizer();
+            tapWeb.Tapped += (s, e) => {
                 txtWebClick();
             };
-            this.lblweb.GestureRecognizers.Add(txtWeb);
+            this.lblweb.GestureRecognizers.Add(tapWeb);
 
         }
         private void txtMailClick()

@@ -25,19 +25,19 @@ namespace DentiOne
 
             Title = "Час за преглед";
 
-            var tapGestureRecognizerDetailNameValue = new TapGestureRecognizer();
-            tapGestureRecognizerDetailNameValue.Tapped += (s, e) =>
+            var tapGestureRecognizerPhone = new TapGestureRecognizer();
+            tapGestureRecognizerPhone.Tapped += (s, e) =>
             {
-                txtPhoneMobileClick();
+                txtPhoneClick();
             };
-            txtPhone.GestureRecognizers.Add(tapGestureRecognizerDetailNameValue);
+            txtPhone.GestureRecognizers.Add(tapGestureRecognizerPhone);
 
-            var tapGestureRecognizerDetailNameValue1 = new TapGestureRecognizer();
-            tapGestureRecognizerDetailNameValue1.Tapped += (s, e) =>
+            var tapGestureRecognizerKarton = new TapGestureRecognizer();
+            tapGestureRecognizerKarton.Tapped += (s, e) =>
             {
                 txtKartonClick();
             };
-            txtKarton.GestureRecognizers.Add(tapGestureRecognizerDetailNameValue1);
+            txtKarton.GestureRecognizers.Add(tapGestureRecognizerKarton);
             
             LoadData();
         }
@@ -63,7 +63,7 @@ namespace DentiOne
             }
         }
 
-        private async void txtPhoneMobileClick()
+        private async void txtPhoneClick()
         {
             // A blank phone shows no action sheet.
             if (txtPhone.Text.Trim() != "")

@@ -44,7 +44,7 @@ namespace DentiOne
             public DateTime To { get; set; }
         }
 
-        private bool _RESRESH = false;
+        private bool _REFRESH = false;
         private string _ID_OBEKT = "";
         private int countFirst = 0;
         private bool isFirstLoad = false;
@@ -59,10 +59,10 @@ namespace DentiOne
             base.OnAppearing();
             // The reload happens only after a CellTapped navigation, and the flag is cleared first
             // so it runs once.
-            if (_RESRESH == true)
+            if (_REFRESH == true)
             {
-                _RESRESH = false;
-                CreateAppoinrments();
+                _REFRESH = false;
+                CreateAppointments();
             }
         }
 
@@ -122,7 +122,7 @@ namespace DentiOne
                 }
                 if (action == CRM_Functions.GetLangString("Месец"))
                 {
-                    menuMount_Clicked(null, new EventArgs());
+                    menuMonth_Clicked(null, new EventArgs());
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace DentiOne
             // rewire it in the menu handlers.
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {
@@ -226,7 +226,7 @@ namespace DentiOne
             ObservableCollection<Models.KeyValue> kv = new ObservableCollection<KeyValue>();
 
 
-            // The first entry has an empty key, and CreateAppoinrments treats an empty _ID_OBEKT
+            // The first entry has an empty key, and CreateAppointments treats an empty _ID_OBEKT
             // as "show all locations".
             Models.KeyValue key1 = new KeyValue();
             key1.Key = "";
@@ -262,7 +262,7 @@ namespace DentiOne
         void PickerObekt_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             _ID_OBEKT = pickerObekt.SelectedValue.ToString();
-            CreateAppoinrments();
+            CreateAppointments();
         }
 
         void Schedule_CellTapped(System.Object sender, Syncfusion.SfSchedule.XForms.CellTappedEventArgs e)
@@ -273,7 +273,7 @@ namespace DentiOne
             }
             // When this flag is set, OnAppearing reloads the appointments after the details page
             // is popped.
-            _RESRESH = true;
+            _REFRESH = true;
             if (e.Appointment != null)
             {
                 Meeting item = e.Appointment as Meeting;
@@ -281,11 +281,11 @@ namespace DentiOne
             }
         }
 
-        void Schedule_MonthInlineAppointmentTapped1(System.Object sender, Syncfusion.SfSchedule.XForms.MonthInlineAppointmentTappedEventArgs e)
+        void Schedule_MonthInlineAppointmentTapped(System.Object sender, Syncfusion.SfSchedule.XForms.MonthInlineAppointmentTappedEventArgs e)
         {
             // Taps from month view leave the flag cleared, so returning from details does not
             // reload.
-            _RESRESH = false;
+            _REFRESH = false;
             if (e.Appointment != null)
             {
                 Meeting item = e.Appointment as Meeting;
@@ -300,7 +300,7 @@ namespace DentiOne
 
         async void Schedule_VisibleDatesChangedEvent(object sender, Syncfusion.SfSchedule.XForms.VisibleDatesChangedEventArgs e)
         {
-            // _IS_WORK stops a new load from starting while one is running. CreateAppoinrments
+            // _IS_WORK stops a new load from starting while one is running. CreateAppointments
             // clears it when it finishes.
             if (_IS_WORK == true)
             {
@@ -325,7 +325,7 @@ namespace DentiOne
                     DateTime dcf = e.visibleDates[e.visibleDates.Count - 1];
                     dcf = dcf.AddDays(1);
                     dates.Add(dcf);
-                    await CreateAppoinrments();
+                    await CreateAppointments();
                     countFirst++;
                 }
                 else
@@ -340,13 +340,13 @@ namespace DentiOne
                 DateTime dcf = e.visibleDates[e.visibleDates.Count - 1];
                 dcf = dcf.AddDays(1);
                 dates.Add(dcf);
-                await CreateAppoinrments();
+                await CreateAppointments();
             }
 
             BusyPage.Stop(rootStack);
         }
 
-        async Task CreateAppoinrments()
+        async Task CreateAppointments()
         {
             if (dates == null)
             {
@@ -355,12 +355,6 @@ namespace DentiOne
             }
 
             ObservableCollection<Meeting> appointmentDetails = new ObservableCollection<Meeting>();
-            ObservableCollection<DateTime> _dates = new ObservableCollection<DateTime>();
-
-            for (int i = 0; i < dates.Count; i++)
-            {
-                _dates.Add(dates[i]);
-            }
 
             // An empty date list sends no request and leaves the current DataSource as it is.
             if (dates.Count < 1)
@@ -467,7 +461,7 @@ namespace DentiOne
         {
             // This method does not detach the visible-dates handler. Loading for the day view
             // comes from the VisibleDatesChangedEvent raised by the view change.
-            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped1;
+            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped;
             schedule.CellTapped -= Schedule_CellTapped;
             schedule.ScheduleView = ScheduleView.DayView;
             // Month view reports taps through MonthInlineAppointmentTapped and the other views
@@ -475,7 +469,7 @@ namespace DentiOne
             // each is removed first so it is never attached twice.
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {
@@ -485,7 +479,7 @@ namespace DentiOne
 
         async void menuWeek_Clicked(object sender, EventArgs e)
         {
-            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped1;
+            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped;
             schedule.CellTapped -= Schedule_CellTapped;
             // The visible-dates handler is detached while the view changes and this method loads
             // its own window. It is reattached only after the load, so switching views does not
@@ -506,7 +500,7 @@ namespace DentiOne
             }
 
             await BusyPage.Start(rootStack, "Loading...");
-            await CreateAppoinrments();
+            await CreateAppointments();
             BusyPage.Stop(rootStack);
 
 
@@ -514,7 +508,7 @@ namespace DentiOne
 
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {
@@ -524,7 +518,7 @@ namespace DentiOne
 
         async void menuWorkWeek_Clicked(object sender, EventArgs e)
         {
-            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped1;
+            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped;
             schedule.CellTapped -= Schedule_CellTapped;
             schedule.VisibleDatesChangedEvent -= Schedule_VisibleDatesChangedEvent;
             schedule.ScheduleView = ScheduleView.WorkWeekView;
@@ -539,7 +533,7 @@ namespace DentiOne
             }
 
             await BusyPage.Start(rootStack, "Loading...");
-            await CreateAppoinrments();
+            await CreateAppointments();
             BusyPage.Stop(rootStack);
 
 
@@ -547,7 +541,7 @@ namespace DentiOne
 
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {
@@ -555,9 +549,9 @@ namespace DentiOne
             }
         }
 
-        async void menuMount_Clicked(object sender, EventArgs e)
+        async void menuMonth_Clicked(object sender, EventArgs e)
         {
-            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped1;
+            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped;
             schedule.CellTapped -= Schedule_CellTapped;
             schedule.VisibleDatesChangedEvent -= Schedule_VisibleDatesChangedEvent;
             schedule.ScheduleView = ScheduleView.MonthView;
@@ -576,7 +570,7 @@ namespace DentiOne
 
 
             await BusyPage.Start(rootStack, "Loading...");
-            await CreateAppoinrments();
+            await CreateAppointments();
             BusyPage.Stop(rootStack);
 
 
@@ -584,7 +578,7 @@ namespace DentiOne
 
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {
@@ -594,7 +588,7 @@ namespace DentiOne
 
         async void menuToday_Clicked(object sender, EventArgs e)
         {
-            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped1;
+            schedule.MonthInlineAppointmentTapped -= Schedule_MonthInlineAppointmentTapped;
             schedule.CellTapped -= Schedule_CellTapped;
             schedule.VisibleDatesChangedEvent -= Schedule_VisibleDatesChangedEvent;
             schedule.ScheduleView = ScheduleView.DayView;
@@ -607,14 +601,14 @@ namespace DentiOne
             dates.Add(DateTime.Today.AddDays(1));
 
             await BusyPage.Start(rootStack, "Loading...");
-            await CreateAppoinrments();
+            await CreateAppointments();
             BusyPage.Stop(rootStack);
 
             schedule.VisibleDatesChangedEvent += Schedule_VisibleDatesChangedEvent;
 
             if (schedule.ScheduleView == ScheduleView.MonthView)
             {
-                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped1;
+                schedule.MonthInlineAppointmentTapped += Schedule_MonthInlineAppointmentTapped;
             }
             else
             {

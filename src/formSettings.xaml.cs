@@ -51,10 +51,10 @@ namespace DentiOne
             //Acounts
             usernameEntry.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User1, "");
             passwordEntry.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User1Pass, "");
-            usernameEntry1.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2, "");
-            passwordEntry1.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2Pass, "");
-            usernameEntry2.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User3, "");
-            passwordEntry2.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User3Pass, "");
+            usernameEntry2.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2, "");
+            passwordEntry2.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2Pass, "");
+            usernameEntry3.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User3, "");
+            passwordEntry3.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User3Pass, "");
             usernameEntry4.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User4, "");
             passwordEntry4.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User4Pass, "");
             usernameEntry5.Text = CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User5, "");
@@ -80,7 +80,7 @@ namespace DentiOne
         private async void Login()
         {
             string E_MAIL = usernameEntry.Text.Trim();
-            string PASS = (MD5.GetMd5String(passwordEntry.Text));
+            string PASS = MD5.GetMd5String(passwordEntry.Text);
             DentiOne.CalvaVio.DentiOneUserInfo user;
             try
             {
@@ -108,8 +108,8 @@ namespace DentiOne
 
         private async void btnLogin2_Clicked(object sender, EventArgs e)
         {
-            string E_MAIL = usernameEntry1.Text.Trim();
-            string PASS = (MD5.GetMd5String(passwordEntry1.Text));
+            string E_MAIL = usernameEntry2.Text.Trim();
+            string PASS = MD5.GetMd5String(passwordEntry2.Text);
             DentiOne.CalvaVio.DentiOneUserInfo user;
             try
             {
@@ -123,7 +123,7 @@ namespace DentiOne
                 return;
             }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User2, E_MAIL);
-            CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User2Pass, passwordEntry1.Text);
+            CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User2Pass, passwordEntry2.Text);
 
             if (user.ResError == "")
             {
@@ -137,8 +137,8 @@ namespace DentiOne
 
         private async void btnLogin3_Clicked(object sender, EventArgs e)
         {
-            string E_MAIL = usernameEntry2.Text.Trim();
-            string PASS = (MD5.GetMd5String(passwordEntry2.Text));
+            string E_MAIL = usernameEntry3.Text.Trim();
+            string PASS = MD5.GetMd5String(passwordEntry3.Text);
             DentiOne.CalvaVio.DentiOneUserInfo user;
             try
             {
@@ -152,7 +152,7 @@ namespace DentiOne
                 return;
             }
             CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User3, E_MAIL);
-            CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User3Pass, passwordEntry2.Text);
+            CRM_Variables.SetSetting(CRM_Variables.SettingProperty.User3Pass, passwordEntry3.Text);
 
             if (user.ResError == "")
             {
@@ -167,7 +167,7 @@ namespace DentiOne
         private async void btnLogin4_Clicked(object sender, EventArgs e)
         {
             string E_MAIL = usernameEntry4.Text.Trim();
-            string PASS = (MD5.GetMd5String(passwordEntry4.Text));
+            string PASS = MD5.GetMd5String(passwordEntry4.Text);
             DentiOne.CalvaVio.DentiOneUserInfo user;
             try
             {
@@ -196,7 +196,7 @@ namespace DentiOne
         private async void btnLogin5_Clicked(object sender, EventArgs e)
         {
             string E_MAIL = usernameEntry5.Text.Trim();
-            string PASS = (MD5.GetMd5String(passwordEntry5.Text));
+            string PASS = MD5.GetMd5String(passwordEntry5.Text);
             DentiOne.CalvaVio.DentiOneUserInfo user;
             try
             {

@@ -240,11 +240,11 @@ namespace DentiOne.Tests
 
             Do("pick pickerStartPage 2");
             Do("pick pickerCalendarView 4");
-            Do("type usernameEntry1 second@clinic.example");
-            Do("type passwordEntry1 bad");
+            Do("type usernameEntry2 second@clinic.example");
+            Do("type passwordEntry2 bad");
             Assert.Contains("! Внимание!!!: Грешен имейл или парола.", Do("tap btnLogin2"));
             Do("answer ok");
-            Do("type passwordEntry1 second");
+            Do("type passwordEntry2 second");
             Assert.Contains("! Внимание!!!: Промените ще настъпят след като затворите програмата и я отворите отново", Do("tap btnLogin2"));
             Do("answer ok");
             Assert.Equal("second@clinic.example", CRM_Variables.GetSetting(CRM_Variables.SettingProperty.User2));

@@ -77,8 +77,8 @@ namespace DentiOne.Tests
             BusyThenError(() => Do("row 1"));
 
             Menu(5);
-            Do("type usernameEntry1 second@clinic.example");
-            Do("type passwordEntry1 second");
+            Do("type usernameEntry2 second@clinic.example");
+            Do("type passwordEntry2 second");
             var (waiting, failed) = Silent(() => Do("tap btnLogin2"));
             Assert.DoesNotContain("! ", waiting);
             Assert.Contains("! Внимание!!!: ", failed);
