@@ -17,11 +17,11 @@ namespace DentiOne
             // the runtime platform; the address is appended as given, with no escaping.
             String webAddress = "https://www.google.bg/maps/place/"+address;
 
-            if (Device.RuntimePlatform == "Android")
+            if (Device.RuntimePlatform == Device.Android)
             {
                 webAddress = "https://www.google.bg/maps/place/" + address;
             }
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 webAddress = "https://www.google.bg/maps/place/" + address;
             }
@@ -72,14 +72,14 @@ namespace DentiOne
         private void Button_Clicked(object sender, EventArgs e)
         {
 
-            if (Device.RuntimePlatform == "iOS")
+            if (Device.RuntimePlatform == Device.iOS)
             {
                 // An empty saddr leaves the start point to the maps app.
                 Device.OpenUri(new Uri("http://maps.apple.com/?daddr=" + _ADDRESS + "&saddr="));
             }
             else
             {
-                if (Device.RuntimePlatform == "Android")
+                if (Device.RuntimePlatform == Device.Android)
                 {
                     Device.OpenUri(new Uri("http://maps.google.com/?daddr=" + _ADDRESS + "&saddr="));
                 }

@@ -16,7 +16,7 @@ namespace DentiOne
             System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding(CRM_Variables.NetServiceAddress.StartsWith("https://")
                 ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None)
             {
-                MaxReceivedMessageSize = 2147483647L,
+                MaxReceivedMessageSize = int.MaxValue,
                 MaxBufferSize = int.MaxValue
             };
             System.ServiceModel.EndpointAddress endpoint = new System.ServiceModel.EndpointAddress(CRM_Variables.NetServiceAddress);
@@ -25,7 +25,6 @@ namespace DentiOne
             // Receive and send wait up to 2 minutes 59 seconds each.
             binding.ReceiveTimeout = new TimeSpan(0, 2, 59);
             binding.SendTimeout = new TimeSpan(0, 2, 59);
-            binding.MaxBufferSize = int.MaxValue;
             // The client is stored globally and replaced on every call, so later service calls use
             // this binding.
             CRM_Variables.NETService = new DentiOne.CalvaVio.CalvaVioClient(binding, endpoint);

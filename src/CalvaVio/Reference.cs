@@ -208,12 +208,6 @@ namespace DentiOne.CalvaVio {
 
 
 namespace DentiOne.CalvaVio {
-    using System.Runtime.Serialization;
-    using System;
-}
-
-
-namespace DentiOne.CalvaVio {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class CalvaVioClient : System.ServiceModel.ClientBase<DentiOne.CalvaVio.ICalvaVio>, DentiOne.CalvaVio.ICalvaVio {
